@@ -1,0 +1,6 @@
+#:project src
+
+var manager = new PaymentManager();
+manager.Init();
+manager.PayFaid("1");
+UnityEngine.Debug.Log(GlobalVars.PurchaseSuc);

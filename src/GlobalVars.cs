@@ -1,0 +1,4 @@
+public class GlobalVars
+{
+    public static bool PurchaseSuc = false;
+}

@@ -1,0 +1,8 @@
+using UnityEngine;
+
+public class SingletonMono<T> : MonoBehaviour
+{
+    public virtual void Init()
+    {
+    }
+}
