@@ -16,32 +16,32 @@ public class PaymentManager : SingletonMono<PaymentManager>
     public void PaySuccess(string jifeidian)
     {
         Debug.Log("PaySuccess:" + jifeidian);
-        int num = 0;
+        int gold = 0;
         if ("1" == jifeidian)
         {
-            num = 60;
+            gold = 60;
         }
         else if ("2" == jifeidian)
         {
-            num = 130;
+            gold = 130;
         }        
         else if ("3" == jifeidian)
         {
-            num = 360;
+            gold = 360;
         }
         else if ("4" == jifeidian)
         {
-            num = 860;
+            gold = 860;
         }
         else if ("5" == jifeidian)
         {
-            num = 1680;
+            gold = 1680;
         }
 
         Uniject.IStorage storage = new Uniject.Impl.UnityPlayerPrefsStorage();
         GlobalVars.PurchaseSuc = true;
         int balance = storage.GetInt("com.outlinegames.unibill.currencies.gold.balance", 0);
-        storage.SetInt("com.outlinegames.unibill.currencies.gold.balance", balance + num);
+        storage.SetInt("com.outlinegames.unibill.currencies.gold.balance", balance + gold);
     }
     public void PayFaid(string code)
     {
